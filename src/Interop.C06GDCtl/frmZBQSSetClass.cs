@@ -1,0 +1,24 @@
+namespace C06GDCtl
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using stdole;
+
+    [ComImport, TypeLibType((short) 34), ComSourceInterfaces("C06GDCtl.IfrmQSSetEvents\0\0"), ClassInterface((short) 0), Guid("0F0005D4-9071-4814-8307-BFFEC32A079D")]
+    public class frmZBQSSetClass : IfrmQSSet, frmZBQSSet, IfrmQSSetEvents_Event
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName, DispId(-512)] [return: MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")]
+        public virtual extern IFontDisp get_Font();
+        [SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-512)]
+        public virtual extern void let_Font([In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] IFontDisp Value);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName, DispId(-512)]
+        public virtual extern void set_Font([In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] ref IFontDisp Value);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(15)]
+        public virtual extern bool GetFormulaString([MarshalAs(UnmanagedType.BStr)] out string bdsStr, [MarshalAs(UnmanagedType.BStr)] out string bdsDispStr, [MarshalAs(UnmanagedType.BStr)] out string sSYDW, [MarshalAs(UnmanagedType.BStr)] out string sError);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x11)]
+        public virtual extern bool InitFrm([MarshalAs(UnmanagedType.BStr), In] string sInitParam, [MarshalAs(UnmanagedType.BStr)] out string sErrorMsg);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x12)]
+        public virtual extern void xFormulaMagic([In, MarshalAs(UnmanagedType.BStr)] string formula, [In, MarshalAs(UnmanagedType.BStr)] string Display);
+    }
+}

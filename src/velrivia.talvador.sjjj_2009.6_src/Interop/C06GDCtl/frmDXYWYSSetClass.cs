@@ -1,0 +1,26 @@
+namespace C06GDCtl
+{
+    using stdole;
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComImport, ComSourceInterfaces("C06GDCtl.IfrmQSSetEvents\0\0"), TypeLibType((short) 34), ClassInterface((short) 0), Guid("1A04B991-3F46-4E8E-B8E4-5D4C595099B3")]
+    public class frmDXYWYSSetClass : IfrmQSSet, frmDXYWYSSet, IfrmQSSetEvents_Event
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(17)]
+        public virtual extern bool InitFrm([MarshalAs(UnmanagedType.BStr), In] string sInitParam, [MarshalAs(UnmanagedType.BStr)] out string sErrorMsg);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(-512)]
+        [return: MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")]
+        public virtual extern IFontDisp get_Font();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(18)]
+        public virtual extern void xFormulaMagic([In, MarshalAs(UnmanagedType.BStr)] string formula, [In, MarshalAs(UnmanagedType.BStr)] string Display);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(-512)]
+        public virtual extern void let_Font([MarshalAs(UnmanagedType.Interface), In, ComAliasName("stdole.IFontDisp")] IFontDisp Value);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(-512)]
+        public virtual extern void set_Font([MarshalAs(UnmanagedType.Interface), In, ComAliasName("stdole.IFontDisp")] ref IFontDisp Value);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(15)]
+        public virtual extern bool GetFormulaString([MarshalAs(UnmanagedType.BStr)] out string bdsStr, [MarshalAs(UnmanagedType.BStr)] out string bdsDispStr, [MarshalAs(UnmanagedType.BStr)] out string sSYDW, [MarshalAs(UnmanagedType.BStr)] out string sError);
+    }
+}

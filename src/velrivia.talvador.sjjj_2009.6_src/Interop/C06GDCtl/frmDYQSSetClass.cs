@@ -1,0 +1,26 @@
+namespace C06GDCtl
+{
+    using stdole;
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ClassInterface((short) 0), ComSourceInterfaces("C06GDCtl.IfrmQSSetEvents\0\0"), ComImport, TypeLibType((short) 34), Guid("A702E836-0EE0-497F-84C2-58AE721A5CDB")]
+    public class frmDYQSSetClass : IfrmQSSet, frmDYQSSet, IfrmQSSetEvents_Event
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(17)]
+        public virtual extern bool InitFrm([In, MarshalAs(UnmanagedType.BStr)] string sInitParam, [MarshalAs(UnmanagedType.BStr)] out string sErrorMsg);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(-512)]
+        [return: MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")]
+        public virtual extern IFontDisp get_Font();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(18)]
+        public virtual extern void xFormulaMagic([MarshalAs(UnmanagedType.BStr), In] string formula, [MarshalAs(UnmanagedType.BStr), In] string Display);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(-512)]
+        public virtual extern void let_Font([In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] IFontDisp Value);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(-512)]
+        public virtual extern void set_Font([In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] ref IFontDisp Value);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(15)]
+        public virtual extern bool GetFormulaString([MarshalAs(UnmanagedType.BStr)] out string bdsStr, [MarshalAs(UnmanagedType.BStr)] out string bdsDispStr, [MarshalAs(UnmanagedType.BStr)] out string sSYDW, [MarshalAs(UnmanagedType.BStr)] out string sError);
+    }
+}

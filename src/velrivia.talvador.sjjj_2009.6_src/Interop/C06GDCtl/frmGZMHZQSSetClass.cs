@@ -1,0 +1,26 @@
+namespace C06GDCtl
+{
+    using stdole;
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComSourceInterfaces("C06GDCtl.IfrmQSSetEvents\0\0"), TypeLibType((short) 34), Guid("F7C2BF0C-B19D-4850-BFF8-8496EDD8EBD2"), ClassInterface((short) 0), ComImport]
+    public class frmGZMHZQSSetClass : IfrmQSSet, frmGZMHZQSSet, IfrmQSSetEvents_Event
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(17)]
+        public virtual extern bool InitFrm([MarshalAs(UnmanagedType.BStr), In] string sInitParam, [MarshalAs(UnmanagedType.BStr)] out string sErrorMsg);
+        [return: MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")]
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(-512)]
+        public virtual extern IFontDisp get_Font();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(18)]
+        public virtual extern void xFormulaMagic([In, MarshalAs(UnmanagedType.BStr)] string formula, [In, MarshalAs(UnmanagedType.BStr)] string Display);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(15)]
+        public virtual extern bool GetFormulaString([MarshalAs(UnmanagedType.BStr)] out string bdsStr, [MarshalAs(UnmanagedType.BStr)] out string bdsDispStr, [MarshalAs(UnmanagedType.BStr)] out string sSYDW, [MarshalAs(UnmanagedType.BStr)] out string sError);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(-512)]
+        public virtual extern void let_Font([ComAliasName("stdole.IFontDisp"), In, MarshalAs(UnmanagedType.Interface)] IFontDisp Value);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(-512)]
+        public virtual extern void set_Font([In, ComAliasName("stdole.IFontDisp"), MarshalAs(UnmanagedType.Interface)] ref IFontDisp Value);
+    }
+}

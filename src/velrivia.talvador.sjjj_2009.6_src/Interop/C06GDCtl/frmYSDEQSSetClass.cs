@@ -1,0 +1,26 @@
+namespace C06GDCtl
+{
+    using stdole;
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComSourceInterfaces("C06GDCtl.IfrmQSSetEvents\0\0"), ClassInterface((short) 0), TypeLibType((short) 34), Guid("03390457-4B4A-4A95-A08B-AF35C014D379"), ComImport]
+    public class frmYSDEQSSetClass : IfrmQSSet, frmYSDEQSSet, IfrmQSSetEvents_Event
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(17)]
+        public virtual extern bool InitFrm([MarshalAs(UnmanagedType.BStr), In] string sInitParam, [MarshalAs(UnmanagedType.BStr)] out string sErrorMsg);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(-512)]
+        [return: MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")]
+        public virtual extern IFontDisp get_Font();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(18)]
+        public virtual extern void xFormulaMagic([In, MarshalAs(UnmanagedType.BStr)] string formula, [MarshalAs(UnmanagedType.BStr), In] string Display);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(-512)]
+        public virtual extern void let_Font([In, ComAliasName("stdole.IFontDisp"), MarshalAs(UnmanagedType.Interface)] IFontDisp Value);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(-512)]
+        public virtual extern void set_Font([In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] ref IFontDisp Value);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(15)]
+        public virtual extern bool GetFormulaString([MarshalAs(UnmanagedType.BStr)] out string bdsStr, [MarshalAs(UnmanagedType.BStr)] out string bdsDispStr, [MarshalAs(UnmanagedType.BStr)] out string sSYDW, [MarshalAs(UnmanagedType.BStr)] out string sError);
+    }
+}

@@ -1,0 +1,26 @@
+namespace C06GDCtl
+{
+    using stdole;
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComImport, TypeLibType((short) 34), ClassInterface((short) 0), Guid("F808BD75-DCD9-4FE5-AE46-22C05CB2B881"), ComSourceInterfaces("C06GDCtl.IfrmQSSetEvents\0\0")]
+    public class frmYSQSSetClass : IfrmQSSet, frmYSQSSet, IfrmQSSetEvents_Event
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(17)]
+        public virtual extern bool InitFrm([MarshalAs(UnmanagedType.BStr), In] string sInitParam, [MarshalAs(UnmanagedType.BStr)] out string sErrorMsg);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(-512)]
+        [return: MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")]
+        public virtual extern IFontDisp get_Font();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(18)]
+        public virtual extern void xFormulaMagic([In, MarshalAs(UnmanagedType.BStr)] string formula, [In, MarshalAs(UnmanagedType.BStr)] string Display);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(-512)]
+        public virtual extern void let_Font([In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] IFontDisp Value);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(-512)]
+        public virtual extern void set_Font([MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp"), In] ref IFontDisp Value);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(15)]
+        public virtual extern bool GetFormulaString([MarshalAs(UnmanagedType.BStr)] out string bdsStr, [MarshalAs(UnmanagedType.BStr)] out string bdsDispStr, [MarshalAs(UnmanagedType.BStr)] out string sSYDW, [MarshalAs(UnmanagedType.BStr)] out string sError);
+    }
+}
