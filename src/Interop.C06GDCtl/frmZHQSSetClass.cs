@@ -5,6 +5,11 @@ namespace C06GDCtl
     using System.Runtime.InteropServices;
     using stdole;
 
+    [ComImport, Guid("336007D7-5D8C-474A-8573-D36D8086BC31"), CoClass(typeof(frmZHQSSetClass))]
+    public interface frmZHQSSet : IfrmQSSet, IfrmQSSetEvents_Event
+    {
+    }
+
     [ComImport, ClassInterface((short) 0), Guid("BD7DC508-3F35-4C1F-A0EB-5611CE891446"), TypeLibType((short) 34), ComSourceInterfaces("C06GDCtl.IfrmQSSetEvents\0\0")]
     public class frmZHQSSetClass : IfrmQSSet, frmZHQSSet, IfrmQSSetEvents_Event
     {
@@ -20,5 +25,21 @@ namespace C06GDCtl
         public virtual extern bool InitFrm([MarshalAs(UnmanagedType.BStr), In] string sInitParam, [MarshalAs(UnmanagedType.BStr)] out string sErrorMsg);
         [DispId(0x12), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void xFormulaMagic([MarshalAs(UnmanagedType.BStr), In] string formula, [MarshalAs(UnmanagedType.BStr), In] string Display);
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event IfrmQSSetEvents_OnActivateEventHandler OnActivate;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event IfrmQSSetEvents_OnClickEventHandler OnClick;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event IfrmQSSetEvents_OnCreateEventHandler OnCreate;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event IfrmQSSetEvents_OnDblClickEventHandler OnDblClick;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event IfrmQSSetEvents_OnDestroyEventHandler OnDestroy;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event IfrmQSSetEvents_OnDeactivateEventHandler OnDeactivate;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event IfrmQSSetEvents_OnKeyPressEventHandler OnKeyPress;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event IfrmQSSetEvents_OnPaintEventHandler OnPaint;
     }
 }

@@ -104,6 +104,39 @@ namespace C06GDCtl {
     }
     
     /// <summary>
+    /// IfrmSubTabQSSetEvents_Event 事件接口的托管版本。
+    ///</summary>
+    [ComEventInterfaceAttribute(typeof(IfrmSubTabQSSetEvents), typeof(IfrmSubTabQSSetEvents_EventProvider))]
+    [ComVisibleAttribute(false)]
+    [TypeLibTypeAttribute(((short)TypeLibTypeFlags.FHidden))]
+    public interface IfrmSubTabQSSetEvents_Event {
+        event IfrmSubTabQSSetEvents_OnActivateEventHandler OnActivate;
+        
+        event IfrmSubTabQSSetEvents_OnClickEventHandler OnClick;
+        
+        event IfrmSubTabQSSetEvents_OnCreateEventHandler OnCreate;
+        
+        event IfrmSubTabQSSetEvents_OnDblClickEventHandler OnDblClick;
+        
+        event IfrmSubTabQSSetEvents_OnDestroyEventHandler OnDestroy;
+        
+        event IfrmSubTabQSSetEvents_OnDeactivateEventHandler OnDeactivate;
+        
+        event IfrmSubTabQSSetEvents_OnKeyPressEventHandler OnKeyPress;
+        
+        event IfrmSubTabQSSetEvents_OnPaintEventHandler OnPaint;
+    }
+    
+    /// <summary>
+    /// frmAVGQSSet 协同类接口的托管版本。
+    ///</summary>
+    [ComImportAttribute()]
+    [GuidAttribute("336007D7-5D8C-474A-8573-D36D8086BC31")]
+    [CoClassAttribute(typeof(frmAVGQSSetClass))]
+    public interface frmAVGQSSet : IfrmQSSet, IfrmQSSetEvents_Event {
+    }
+    
+    /// <summary>
     /// frmAVGQSSetClass 协同类的托管版本。
     ///</summary>
     [ComImportAttribute()]
@@ -158,6 +191,30 @@ namespace C06GDCtl {
                     [MarshalAs(UnmanagedType.BStr)] string formula, 
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)] string Display);
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnActivateEventHandler OnActivate;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnClickEventHandler OnClick;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnCreateEventHandler OnCreate;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnDblClickEventHandler OnDblClick;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnDestroyEventHandler OnDestroy;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnDeactivateEventHandler OnDeactivate;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnKeyPressEventHandler OnKeyPress;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnPaintEventHandler OnPaint;
     }
     
     /// <summary>
@@ -173,6 +230,15 @@ namespace C06GDCtl {
         afbSunken = 2,
         
         afbRaised = 3,
+    }
+    
+    /// <summary>
+    /// frmBasicYWQS 协同类接口的托管版本。
+    ///</summary>
+    [ComImportAttribute()]
+    [GuidAttribute("336007D7-5D8C-474A-8573-D36D8086BC31")]
+    [CoClassAttribute(typeof(frmBasicYWQSClass))]
+    public interface frmBasicYWQS : IfrmQSSet, IfrmQSSetEvents_Event {
     }
     
     /// <summary>
@@ -230,6 +296,39 @@ namespace C06GDCtl {
                     [MarshalAs(UnmanagedType.BStr)] string formula, 
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)] string Display);
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnActivateEventHandler OnActivate;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnClickEventHandler OnClick;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnCreateEventHandler OnCreate;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnDblClickEventHandler OnDblClick;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnDestroyEventHandler OnDestroy;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnDeactivateEventHandler OnDeactivate;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnKeyPressEventHandler OnKeyPress;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnPaintEventHandler OnPaint;
+    }
+    
+    /// <summary>
+    /// frmC06Comm 协同类接口的托管版本。
+    ///</summary>
+    [ComImportAttribute()]
+    [GuidAttribute("90BE2E48-EB9A-4140-8F3A-D5F5BAE62850")]
+    [CoClassAttribute(typeof(frmC06CommClass))]
+    public interface frmC06Comm : IfrmC06Comm, IfrmC06CommEvents_Event {
     }
     
     /// <summary>
@@ -293,6 +392,39 @@ namespace C06GDCtl {
                     [MarshalAs(UnmanagedType.BStr)] out string sSortField, 
                     [MarshalAs(UnmanagedType.BStr)] out string sSortFieldName, 
                     [MarshalAs(UnmanagedType.BStr)] out string sErrorMsg);
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmC06CommEvents_OnActivateEventHandler OnActivate;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmC06CommEvents_OnClickEventHandler OnClick;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmC06CommEvents_OnCreateEventHandler OnCreate;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmC06CommEvents_OnDblClickEventHandler OnDblClick;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmC06CommEvents_OnDestroyEventHandler OnDestroy;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmC06CommEvents_OnDeactivateEventHandler OnDeactivate;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmC06CommEvents_OnKeyPressEventHandler OnKeyPress;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmC06CommEvents_OnPaintEventHandler OnPaint;
+    }
+    
+    /// <summary>
+    /// frmDJHZQSSet 协同类接口的托管版本。
+    ///</summary>
+    [ComImportAttribute()]
+    [GuidAttribute("336007D7-5D8C-474A-8573-D36D8086BC31")]
+    [CoClassAttribute(typeof(frmDJHZQSSetClass))]
+    public interface frmDJHZQSSet : IfrmQSSet, IfrmQSSetEvents_Event {
     }
     
     /// <summary>
@@ -350,6 +482,39 @@ namespace C06GDCtl {
                     [MarshalAs(UnmanagedType.BStr)] string formula, 
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)] string Display);
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnActivateEventHandler OnActivate;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnClickEventHandler OnClick;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnCreateEventHandler OnCreate;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnDblClickEventHandler OnDblClick;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnDestroyEventHandler OnDestroy;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnDeactivateEventHandler OnDeactivate;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnKeyPressEventHandler OnKeyPress;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnPaintEventHandler OnPaint;
+    }
+    
+    /// <summary>
+    /// frmDXSXQSSet 协同类接口的托管版本。
+    ///</summary>
+    [ComImportAttribute()]
+    [GuidAttribute("336007D7-5D8C-474A-8573-D36D8086BC31")]
+    [CoClassAttribute(typeof(frmDXSXQSSetClass))]
+    public interface frmDXSXQSSet : IfrmQSSet, IfrmQSSetEvents_Event {
     }
     
     /// <summary>
@@ -407,6 +572,30 @@ namespace C06GDCtl {
                     [MarshalAs(UnmanagedType.BStr)] string formula, 
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)] string Display);
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnActivateEventHandler OnActivate;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnClickEventHandler OnClick;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnCreateEventHandler OnCreate;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnDblClickEventHandler OnDblClick;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnDestroyEventHandler OnDestroy;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnDeactivateEventHandler OnDeactivate;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnKeyPressEventHandler OnKeyPress;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnPaintEventHandler OnPaint;
     }
     
     /// <summary>

@@ -26,6 +26,19 @@ namespace C06GDCtl
         void OnPaint();
     }
 
+    [ComEventInterface(typeof(IfrmC06CommEvents), typeof(IfrmC06CommEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface IfrmC06CommEvents_Event
+    {
+        event IfrmC06CommEvents_OnActivateEventHandler OnActivate;
+        event IfrmC06CommEvents_OnClickEventHandler OnClick;
+        event IfrmC06CommEvents_OnCreateEventHandler OnCreate;
+        event IfrmC06CommEvents_OnDblClickEventHandler OnDblClick;
+        event IfrmC06CommEvents_OnDestroyEventHandler OnDestroy;
+        event IfrmC06CommEvents_OnDeactivateEventHandler OnDeactivate;
+        event IfrmC06CommEvents_OnKeyPressEventHandler OnKeyPress;
+        event IfrmC06CommEvents_OnPaintEventHandler OnPaint;
+    }
+
     [ComVisible(false)]
     public delegate void IfrmC06CommEvents_OnActivateEventHandler();
 

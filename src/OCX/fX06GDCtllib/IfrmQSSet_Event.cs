@@ -26,6 +26,19 @@ namespace C06GDCtl
         void OnPaint();
     }
 
+    [ComEventInterface(typeof(IfrmQSSetEvents), typeof(IfrmQSSetEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface IfrmQSSetEvents_Event
+    {
+        event IfrmQSSetEvents_OnActivateEventHandler OnActivate;
+        event IfrmQSSetEvents_OnClickEventHandler OnClick;
+        event IfrmQSSetEvents_OnCreateEventHandler OnCreate;
+        event IfrmQSSetEvents_OnDblClickEventHandler OnDblClick;
+        event IfrmQSSetEvents_OnDestroyEventHandler OnDestroy;
+        event IfrmQSSetEvents_OnDeactivateEventHandler OnDeactivate;
+        event IfrmQSSetEvents_OnKeyPressEventHandler OnKeyPress;
+        event IfrmQSSetEvents_OnPaintEventHandler OnPaint;
+    }
+
     [ComVisible(false)]
     public delegate void IfrmQSSetEvents_OnActivateEventHandler();
 

@@ -5,6 +5,11 @@ namespace C06GDCtl
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("336007D7-5D8C-474A-8573-D36D8086BC31"), CoClass(typeof(frmDYQSSetClass))]
+    public interface frmDYQSSet : IfrmQSSet, IfrmQSSetEvents_Event
+    {
+    }
+
     [ClassInterface((short) 0), ComSourceInterfaces("C06GDCtl.IfrmQSSetEvents\0\0"), ComImport, TypeLibType((short) 34), Guid("A702E836-0EE0-497F-84C2-58AE721A5CDB")]
     public class frmDYQSSetClass : IfrmQSSet, frmDYQSSet, IfrmQSSetEvents_Event
     {
@@ -22,5 +27,21 @@ namespace C06GDCtl
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(15)]
         public virtual extern bool GetFormulaString([MarshalAs(UnmanagedType.BStr)] out string bdsStr, [MarshalAs(UnmanagedType.BStr)] out string bdsDispStr, [MarshalAs(UnmanagedType.BStr)] out string sSYDW, [MarshalAs(UnmanagedType.BStr)] out string sError);
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnActivateEventHandler OnActivate;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnClickEventHandler OnClick;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnCreateEventHandler OnCreate;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnDblClickEventHandler OnDblClick;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnDestroyEventHandler OnDestroy;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnDeactivateEventHandler OnDeactivate;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnKeyPressEventHandler OnKeyPress;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnPaintEventHandler OnPaint;
     }
 }

@@ -5,6 +5,11 @@ namespace C06GDCtl
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("336007D7-5D8C-474A-8573-D36D8086BC31"), CoClass(typeof(frmGZMHZQSSetClass))]
+    public interface frmGZMHZQSSet : IfrmQSSet, IfrmQSSetEvents_Event
+    {
+    }
+
     [ComSourceInterfaces("C06GDCtl.IfrmQSSetEvents\0\0"), TypeLibType((short) 34), Guid("F7C2BF0C-B19D-4850-BFF8-8496EDD8EBD2"), ClassInterface((short) 0), ComImport]
     public class frmGZMHZQSSetClass : IfrmQSSet, frmGZMHZQSSet, IfrmQSSetEvents_Event
     {
@@ -22,5 +27,21 @@ namespace C06GDCtl
         public virtual extern void let_Font([ComAliasName("stdole.IFontDisp"), In, MarshalAs(UnmanagedType.Interface)] IFontDisp Value);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(-512)]
         public virtual extern void set_Font([In, ComAliasName("stdole.IFontDisp"), MarshalAs(UnmanagedType.Interface)] ref IFontDisp Value);
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnActivateEventHandler OnActivate;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnClickEventHandler OnClick;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnCreateEventHandler OnCreate;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnDblClickEventHandler OnDblClick;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnDestroyEventHandler OnDestroy;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnDeactivateEventHandler OnDeactivate;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnKeyPressEventHandler OnKeyPress;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmQSSetEvents_OnPaintEventHandler OnPaint;
     }
 }

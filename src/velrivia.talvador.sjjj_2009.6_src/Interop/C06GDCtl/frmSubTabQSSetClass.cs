@@ -5,6 +5,11 @@ namespace C06GDCtl
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("17F7ABF6-866F-459C-AA4A-DCBF9CBAA859"), CoClass(typeof(frmSubTabQSSetClass))]
+    public interface frmSubTabQSSet : IfrmSubTabQSSet, IfrmSubTabQSSetEvents_Event
+    {
+    }
+
     [TypeLibType((short) 34), Guid("56559A51-80C9-4806-A166-6230FCEFC126"), ClassInterface((short) 0), ComSourceInterfaces("C06GDCtl.IfrmSubTabQSSetEvents\0\0"), ComImport]
     public class frmSubTabQSSetClass : IfrmSubTabQSSet, frmSubTabQSSet, IfrmSubTabQSSetEvents_Event
     {
@@ -20,5 +25,21 @@ namespace C06GDCtl
         public virtual extern void let_Font([MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp"), In] IFontDisp Value);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(-512)]
         public virtual extern void set_Font([MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp"), In] ref IFontDisp Value);
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmSubTabQSSetEvents_OnActivateEventHandler OnActivate;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmSubTabQSSetEvents_OnClickEventHandler OnClick;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmSubTabQSSetEvents_OnCreateEventHandler OnCreate;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmSubTabQSSetEvents_OnDblClickEventHandler OnDblClick;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmSubTabQSSetEvents_OnDestroyEventHandler OnDestroy;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmSubTabQSSetEvents_OnDeactivateEventHandler OnDeactivate;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmSubTabQSSetEvents_OnKeyPressEventHandler OnKeyPress;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IfrmSubTabQSSetEvents_OnPaintEventHandler OnPaint;
     }
 }
