@@ -44,6 +44,26 @@ internal static class Program
         Console.WriteLine("getGLDXTJBDS: {0} | {1} | IsSelXJ={2}", tj, tjDisp, xj);
         Console.WriteLine("getSubTabSort: {0} {1}", sortField, sortName);
 
+        frmYSQSSet eventForm = new frmYSQSSet();
+        IfrmQSSetEvents_Event events = ComEvents.For<IfrmQSSetEvents_Event>(eventForm);
+        IfrmQSSetEvents_OnClickEventHandler onClick = () => Console.WriteLine("handler 1: OnClick");
+        IfrmQSSetEvents_OnKeyPressEventHandler onKeyPress = (ref short key) =>
+        {
+            Console.WriteLine("handler 2: OnKeyPress key={0} ('{1}'), turned upper case", key, (char) key);
+            key = (short) char.ToUpper((char) key);
+        };
+        events.OnClick += onClick;
+        events.OnKeyPress += onKeyPress;
+        StandInForm user = StandInForm.Of(eventForm);
+        user.Raise("OnClick");
+        short back = user.KeyPress((short) 'a');
+        Console.WriteLine("form got key {0} ('{1}') back", back, (char) back);
+        events.OnClick -= onClick;
+        events.OnKeyPress -= onKeyPress;
+        user.Raise("OnClick");
+        Console.WriteLine("after removing the handlers, a click reaches no handler");
+        ((IDisposable) events).Dispose();
+
         bool refused = new frmYWQSSet().InitFrm("", out error);
         Console.WriteLine("InitFrm(\"\"): {0} sErrorMsg={1}", refused, error);
     }

@@ -6,6 +6,11 @@ namespace C06GDCtl.Stubs
     [ClassInterface(ClassInterfaceType.None)]
     public sealed class C06CommForm : StandInForm, IfrmC06Comm
     {
+        public C06CommForm()
+            : base(typeof(IfrmC06CommEvents))
+        {
+        }
+
         public bool getGLDXIDs(string sParam, out string GLDXIDS, out string sErrorMsg)
         {
             StandInParam param = StandInParam.Parse(sParam, out sErrorMsg);

@@ -10,6 +10,11 @@ namespace C06GDCtl.Stubs
         private string formula;
         private string display;
 
+        public QSSetForm()
+            : base(typeof(IfrmQSSetEvents))
+        {
+        }
+
         public bool InitFrm(string sInitParam, out string sErrorMsg)
         {
             this.param = StandInParam.Parse(sInitParam, out sErrorMsg);

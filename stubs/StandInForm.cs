@@ -1,13 +1,26 @@
-// Stand-in for what the C06GDCtl ActiveForms share: the font a caller hands in.
+// Stand-in for what the C06GDCtl ActiveForms share: the font a caller hands in, and the connection point of the
+// form's source interface, on which the form raises its events when a user acts on it (Raise, KeyPress).
 namespace C06GDCtl.Stubs
 {
     using System;
     using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
     using stdole;
 
-    public abstract class StandInForm
+    public abstract class StandInForm : IConnectionPointContainer
     {
+        private readonly Type source;
+        private readonly ConnectionPoint point;
         private IFontDisp font;
+
+        protected StandInForm(Type source)
+        {
+            this.source = source;
+            this.point = new ConnectionPoint(source, this);
+        }
+
+        // How often an event provider looked the connection point up.
+        public int ConnectionPointsFound { get; private set; }
 
         // The stand-in behind a form's COM proxy (Mono hands back its own wrapper's managed object).
         public static StandInForm Of(object form)
@@ -21,6 +34,35 @@ namespace C06GDCtl.Stubs
             {
                 Marshal.Release(unknown);
             }
+        }
+
+        // A user's act on the form: raises eventName (OnClick, OnPaint, …) on every advised sink.
+        public void Raise(string eventName)
+        {
+            this.point.Raise(eventName, new object[0]);
+        }
+
+        // A key press: raises OnKeyPress and gives back the key as the handlers left it.
+        public short KeyPress(short key)
+        {
+            object[] args = { key };
+            this.point.Raise("OnKeyPress", args);
+            return (short) args[0];
+        }
+
+        public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
+        {
+            if (riid != this.source.GUID)
+            {
+                throw new COMException("no connection point for " + riid, unchecked((int) 0x80040200)); // CONNECT_E_NOCONNECTION
+            }
+            this.ConnectionPointsFound++;
+            ppCP = this.point.Proxy();
+        }
+
+        public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum)
+        {
+            throw new NotImplementedException();
         }
 
         public IFontDisp get_Font()

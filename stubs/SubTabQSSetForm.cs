@@ -9,6 +9,11 @@ namespace C06GDCtl.Stubs
         private StandInParam param;
         private string formula;
 
+        public SubTabQSSetForm()
+            : base(typeof(IfrmSubTabQSSetEvents))
+        {
+        }
+
         public bool InitFrm(string sInitPara, string bdsStr, out string sErrorMsg)
         {
             this.param = StandInParam.Parse(sInitPara, out sErrorMsg);

@@ -1,0 +1,95 @@
+// Stand-in for a C06GDCtl form's connection point (the OCX's event source): it keeps the sinks advised on it
+// under their cookies and raises the form's events on every one of them.
+namespace C06GDCtl.Stubs
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+
+    public sealed class ConnectionPoint : IConnectionPoint
+    {
+        [ThreadStatic]
+        private static ConnectionPoint handingOut;
+        private readonly Dictionary<int, object> sinks = new Dictionary<int, object>();
+        private readonly Type source;
+        private readonly IConnectionPointContainer container;
+        private int lastCookie;
+
+        static ConnectionPoint()
+        {
+            C06GDCtlServer.Register(typeof(ConnectionPointProxy), () => handingOut);
+        }
+
+        internal ConnectionPoint(Type source, IConnectionPointContainer container)
+        {
+            this.source = source;
+            this.container = container;
+        }
+
+        // A COM proxy of this connection point, as COM would hand it out: the event provider releases it.
+        internal IConnectionPoint Proxy()
+        {
+            handingOut = this;
+            try
+            {
+                return new ConnectionPointProxy();
+            }
+            finally
+            {
+                handingOut = null;
+            }
+        }
+
+        internal void Raise(string eventName, object[] args)
+        {
+            foreach (object sink in this.sinks.Values.ToArray())
+            {
+                this.source.GetMethod(eventName).Invoke(sink, args);
+            }
+        }
+
+        public void GetConnectionInterface(out Guid pIID)
+        {
+            pIID = this.source.GUID;
+        }
+
+        public void GetConnectionPointContainer(out IConnectionPointContainer ppCPC)
+        {
+            ppCPC = this.container;
+        }
+
+        public void Advise(object pUnkSink, out int pdwCookie)
+        {
+            pdwCookie = ++this.lastCookie;
+            this.sinks.Add(pdwCookie, pUnkSink);
+        }
+
+        public void Unadvise(int dwCookie)
+        {
+            this.sinks.Remove(dwCookie);
+        }
+
+        public void EnumConnections(out IEnumConnections ppEnum)
+        {
+            throw new NotImplementedException();
+        }
+    }
+
+    [ComImport, Guid("2EAE4159-763A-416A-B842-B69387E8E8D0"), ClassInterface(ClassInterfaceType.None)]
+    internal class ConnectionPointProxy : IConnectionPoint
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void GetConnectionInterface(out Guid pIID);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void GetConnectionPointContainer(out IConnectionPointContainer ppCPC);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Advise([MarshalAs(UnmanagedType.Interface)] object pUnkSink, out int pdwCookie);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Unadvise(int dwCookie);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void EnumConnections(out IEnumConnections ppEnum);
+    }
+}
