@@ -26,7 +26,8 @@ internal static class Program
 
         IFontDisp font = new StandInFont { Name = "宋体", Size = 9 };
         forms[0].let_Font(font);
-        Console.WriteLine("Font: {0} {1}", forms[0].get_Font().Name, forms[0].get_Font().Size);
+        IFontDisp read = forms[0].get_Font();
+        Console.WriteLine("Font: {0} {1}", read.Name, read.Size);
 
         frmSubTabQSSet subTab = new frmSubTabQSSet();
         subTab.InitFrm("FatherField=FID;FID=父项编号;JE=金额;SL=数量", "JE*SL", out error);

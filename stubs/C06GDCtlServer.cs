@@ -10,6 +10,9 @@ namespace C06GDCtl.Stubs
 
     public static class C06GDCtlServer
     {
+        private static readonly Hashtable Factories = (Hashtable) typeof(ExtensibleClassFactory)
+            .GetField("hashtable", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+
         public static void Register()
         {
             foreach (Type type in typeof(IfrmQSSet).Assembly.GetTypes())
@@ -36,11 +39,9 @@ namespace C06GDCtl.Stubs
         // What COM's CoCreateInstance would do for the class: here, hand out the stand-in that create() makes.
         internal static void Register(Type comClass, Func<object> create)
         {
-            Hashtable table = (Hashtable) typeof(ExtensibleClassFactory)
-                .GetField("hashtable", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            lock (table.SyncRoot)
+            lock (Factories.SyncRoot)
             {
-                table[comClass] = (ObjectCreationDelegate) (outer => Marshal.GetIUnknownForObject(create()));
+                Factories[comClass] = (ObjectCreationDelegate) (outer => Marshal.GetIUnknownForObject(create()));
             }
         }
     }

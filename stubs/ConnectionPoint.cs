@@ -5,6 +5,7 @@ namespace C06GDCtl.Stubs
     using System;
     using System.Collections.Generic;
     using System.Linq;
+    using System.Reflection;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
@@ -15,7 +16,6 @@ namespace C06GDCtl.Stubs
         private static ConnectionPoint handingOut;
         private readonly Dictionary<int, object> sinks = new Dictionary<int, object>();
         private readonly Type source;
-        private readonly IConnectionPointContainer container;
         private int lastCookie;
 
         static ConnectionPoint()
@@ -23,10 +23,9 @@ namespace C06GDCtl.Stubs
             C06GDCtlServer.Register(typeof(ConnectionPointProxy), () => handingOut);
         }
 
-        internal ConnectionPoint(Type source, IConnectionPointContainer container)
+        internal ConnectionPoint(Type source)
         {
             this.source = source;
-            this.container = container;
         }
 
         // A COM proxy of this connection point, as COM would hand it out: the event provider releases it.
@@ -45,9 +44,10 @@ namespace C06GDCtl.Stubs
 
         internal void Raise(string eventName, object[] args)
         {
+            MethodInfo raise = this.source.GetMethod(eventName);
             foreach (object sink in this.sinks.Values.ToArray())
             {
-                this.source.GetMethod(eventName).Invoke(sink, args);
+                raise.Invoke(sink, args);
             }
         }
 
@@ -58,7 +58,7 @@ namespace C06GDCtl.Stubs
 
         public void GetConnectionPointContainer(out IConnectionPointContainer ppCPC)
         {
-            ppCPC = this.container;
+            throw new NotImplementedException();
         }
 
         public void Advise(object pUnkSink, out int pdwCookie)

@@ -9,14 +9,12 @@ namespace C06GDCtl.Stubs
 
     public abstract class StandInForm : IConnectionPointContainer
     {
-        private readonly Type source;
         private readonly ConnectionPoint point;
         private IFontDisp font;
 
         protected StandInForm(Type source)
         {
-            this.source = source;
-            this.point = new ConnectionPoint(source, this);
+            this.point = new ConnectionPoint(source);
         }
 
         // How often an event provider looked the connection point up.
@@ -52,7 +50,9 @@ namespace C06GDCtl.Stubs
 
         public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
         {
-            if (riid != this.source.GUID)
+            Guid source;
+            this.point.GetConnectionInterface(out source);
+            if (riid != source)
             {
                 throw new COMException("no connection point for " + riid, unchecked((int) 0x80040200)); // CONNECT_E_NOCONNECTION
             }

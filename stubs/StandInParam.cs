@@ -38,7 +38,7 @@ namespace C06GDCtl.Stubs
 
         public string this[string key]
         {
-            get { return key != null && this.values.TryGetValue(key, out string value) ? value : ""; }
+            get { return this.values.TryGetValue(key, out string value) ? value : ""; }
         }
 
         public string List(string key)
