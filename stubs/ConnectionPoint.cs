@@ -9,6 +9,8 @@ namespace C06GDCtl.Stubs
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
+    using System.Runtime.Remoting;
+    using System.Runtime.Remoting.Proxies;
 
     public sealed class ConnectionPoint : IConnectionPoint
     {
@@ -28,13 +30,18 @@ namespace C06GDCtl.Stubs
             this.source = source;
         }
 
-        // A COM proxy of this connection point, as COM would hand it out: the event provider releases it.
+        // A COM proxy of this connection point, as COM would hand it out: the event provider releases it, also from its
+        // finalizer. There .NET Framework keeps the proxy usable; Mono's RCW behind it has a finalizer of its own that may
+        // run first and release it, so that one is suppressed.
         internal IConnectionPoint Proxy()
         {
             handingOut = this;
             try
             {
-                return new ConnectionPointProxy();
+                ConnectionPointProxy proxy = new ConnectionPointProxy();
+                RealProxy holder = RemotingServices.GetRealProxy(proxy); // Mono's ComInteropProxy, which holds the RCW
+                GC.SuppressFinalize(holder.GetType().GetField("com_object", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(holder));
+                return proxy;
             }
             finally
             {
