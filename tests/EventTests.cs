@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using C06GDCtl;
 using C06GDCtl.Stubs;
 using Xunit;
@@ -75,6 +76,23 @@ public class EventTests
         Assert.Empty(this.log);
     }
 
+    [Fact]
+    public void CollectingAProviderUnadvisesEverySinkStillAdvised()
+    {
+        object[] forms = { new frmGZMHZQSSet(), new frmSubTabQSSet(), new frmC06Comm() };
+        this.AddHandlerAndDropTheProvider<IfrmQSSetEvents_Event>(forms[0]);
+        this.AddHandlerAndDropTheProvider<IfrmSubTabQSSetEvents_Event>(forms[1]);
+        this.AddHandlerAndDropTheProvider<IfrmC06CommEvents_Event>(forms[2]);
+        GC.Collect();
+        GC.WaitForPendingFinalizers();
+
+        foreach (object form in forms)
+        {
+            StandInForm.Of(form).Raise("OnClick");
+        }
+        Assert.Empty(this.log);
+    }
+
     // Adds a handler to each of the eight events, then acts on the form once for each event.
     private void EachEventReachesItsOwnHandler<TEvent>(object form) where TEvent : class
     {
@@ -104,6 +122,14 @@ public class EventTests
             }
         }
         ((IDisposable) events).Dispose();
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void AddHandlerAndDropTheProvider<TEvent>(object form) where TEvent : class
+    {
+        TEvent events = ComEvents.For<TEvent>(form);
+        EventInfo onClick = typeof(TEvent).GetEvent("OnClick");
+        onClick.AddEventHandler(events, Delegate.CreateDelegate(onClick.EventHandlerType, new Recorder { Name = "OnClick", Log = this.log }, "OnEvent"));
     }
 
     private sealed class Recorder

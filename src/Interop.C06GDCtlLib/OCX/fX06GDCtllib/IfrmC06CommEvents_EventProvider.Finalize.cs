@@ -6,9 +6,14 @@ namespace C06GDCtl
 
     internal sealed partial class IfrmC06CommEvents_EventProvider
     {
-#pragma warning disable 465 // the interop pattern's Finalize, called by Dispose
-        public void Finalize()
-#pragma warning restore 465
+        ~IfrmC06CommEvents_EventProvider()
+        {
+            this.Cleanup();
+        }
+
+        // Run by Dispose, or by the finalizer when a provider is collected undisposed: unadvises every sink still
+        // advised and releases the connection point.
+        private void Cleanup()
         {
             Monitor.Enter(this);
             try

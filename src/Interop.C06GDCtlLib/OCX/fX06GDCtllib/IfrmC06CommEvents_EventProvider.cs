@@ -524,7 +524,7 @@ namespace C06GDCtl
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
     }
