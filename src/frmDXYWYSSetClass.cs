@@ -10,7 +10,7 @@ namespace C06GDCtl
     {
     }
 
-    [ComImport, ComSourceInterfaces("C06GDCtl.IfrmQSSetEvents\0\0"), TypeLibType((short) 34), ClassInterface((short) 0), Guid("1A04B991-3F46-4E8E-B8E4-5D4C595099B3")]
+    [ComImport, ComSourceInterfaces("C06GDCtl.IfrmQSSetEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl), ClassInterface(ClassInterfaceType.None), Guid("1A04B991-3F46-4E8E-B8E4-5D4C595099B3")]
     public class frmDXYWYSSetClass : IfrmQSSet, frmDXYWYSSet, IfrmQSSetEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(17)]

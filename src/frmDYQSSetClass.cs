@@ -10,7 +10,7 @@ namespace C06GDCtl
     {
     }
 
-    [ClassInterface((short) 0), ComSourceInterfaces("C06GDCtl.IfrmQSSetEvents\0\0"), ComImport, TypeLibType((short) 34), Guid("A702E836-0EE0-497F-84C2-58AE721A5CDB")]
+    [ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("C06GDCtl.IfrmQSSetEvents\0\0"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl), Guid("A702E836-0EE0-497F-84C2-58AE721A5CDB")]
     public class frmDYQSSetClass : IfrmQSSet, frmDYQSSet, IfrmQSSetEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(17)]

@@ -10,7 +10,7 @@ namespace C06GDCtl
     {
     }
 
-    [ClassInterface((short) 0), ComSourceInterfaces("C06GDCtl.IfrmQSSetEvents\0\0"), TypeLibType((short) 34), Guid("A7653E22-E6D0-4CCD-A5D9-5012AD8F9C69"), ComImport]
+    [ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("C06GDCtl.IfrmQSSetEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl), Guid("A7653E22-E6D0-4CCD-A5D9-5012AD8F9C69"), ComImport]
     public class frmExtendQSSetClass : IfrmQSSet, frmExtendQSSet, IfrmQSSetEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(17)]

@@ -10,7 +10,7 @@ namespace C06GDCtl
     {
     }
 
-    [ComSourceInterfaces("C06GDCtl.IfrmQSSetEvents\0\0"), TypeLibType((short) 34), Guid("F7C2BF0C-B19D-4850-BFF8-8496EDD8EBD2"), ClassInterface((short) 0), ComImport]
+    [ComSourceInterfaces("C06GDCtl.IfrmQSSetEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl), Guid("F7C2BF0C-B19D-4850-BFF8-8496EDD8EBD2"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class frmGZMHZQSSetClass : IfrmQSSet, frmGZMHZQSSet, IfrmQSSetEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(17)]

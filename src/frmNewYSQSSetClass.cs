@@ -10,7 +10,7 @@ namespace C06GDCtl
     {
     }
 
-    [ClassInterface((short) 0), ComSourceInterfaces("C06GDCtl.IfrmQSSetEvents\0\0"), ComImport, TypeLibType((short) 34), Guid("86889FD4-C5AB-49B1-B9E8-C8276867C47F")]
+    [ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("C06GDCtl.IfrmQSSetEvents\0\0"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl), Guid("86889FD4-C5AB-49B1-B9E8-C8276867C47F")]
     public class frmNewYSQSSetClass : IfrmQSSet, frmNewYSQSSet, IfrmQSSetEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(17)]

@@ -10,7 +10,7 @@ namespace C06GDCtl
     {
     }
 
-    [TypeLibType((short) 34), Guid("56559A51-80C9-4806-A166-6230FCEFC126"), ClassInterface((short) 0), ComSourceInterfaces("C06GDCtl.IfrmSubTabQSSetEvents\0\0"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl), Guid("56559A51-80C9-4806-A166-6230FCEFC126"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("C06GDCtl.IfrmSubTabQSSetEvents\0\0"), ComImport]
     public class frmSubTabQSSetClass : IfrmSubTabQSSet, frmSubTabQSSet, IfrmSubTabQSSetEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(15)]

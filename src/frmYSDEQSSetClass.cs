@@ -10,7 +10,7 @@ namespace C06GDCtl
     {
     }
 
-    [ComSourceInterfaces("C06GDCtl.IfrmQSSetEvents\0\0"), ClassInterface((short) 0), TypeLibType((short) 34), Guid("03390457-4B4A-4A95-A08B-AF35C014D379"), ComImport]
+    [ComSourceInterfaces("C06GDCtl.IfrmQSSetEvents\0\0"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl), Guid("03390457-4B4A-4A95-A08B-AF35C014D379"), ComImport]
     public class frmYSDEQSSetClass : IfrmQSSet, frmYSDEQSSet, IfrmQSSetEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(17)]

@@ -10,7 +10,7 @@ namespace C06GDCtl
     {
     }
 
-    [ComImport, TypeLibType((short) 34), ClassInterface((short) 0), Guid("F808BD75-DCD9-4FE5-AE46-22C05CB2B881"), ComSourceInterfaces("C06GDCtl.IfrmQSSetEvents\0\0")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl), ClassInterface(ClassInterfaceType.None), Guid("F808BD75-DCD9-4FE5-AE46-22C05CB2B881"), ComSourceInterfaces("C06GDCtl.IfrmQSSetEvents\0\0")]
     public class frmYSQSSetClass : IfrmQSSet, frmYSQSSet, IfrmQSSetEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(17)]

@@ -10,7 +10,7 @@ namespace C06GDCtl
     {
     }
 
-    [ComImport, ClassInterface((short) 0), ComSourceInterfaces("C06GDCtl.IfrmQSSetEvents\0\0"), Guid("B63F9104-7F49-4867-8925-BFE3A608A4C9"), TypeLibType((short) 34)]
+    [ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("C06GDCtl.IfrmQSSetEvents\0\0"), Guid("B63F9104-7F49-4867-8925-BFE3A608A4C9"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     public class frmYSZXQSSetClass : IfrmQSSet, frmYSZXQSSet, IfrmQSSetEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName, DispId(-512)] [return: MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")]

@@ -10,7 +10,7 @@ namespace C06GDCtl
     {
     }
 
-    [ComImport, ComSourceInterfaces("C06GDCtl.IfrmQSSetEvents\0\0"), TypeLibType((short) 34), ClassInterface((short) 0), Guid("39C7EF22-6814-48C9-9CD5-7DFF004308E9")]
+    [ComImport, ComSourceInterfaces("C06GDCtl.IfrmQSSetEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl), ClassInterface(ClassInterfaceType.None), Guid("39C7EF22-6814-48C9-9CD5-7DFF004308E9")]
     public class frmYWQSSetClass : IfrmQSSet, frmYWQSSet, IfrmQSSetEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName, DispId(-512)] [return: MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")]

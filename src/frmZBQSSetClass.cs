@@ -10,7 +10,7 @@ namespace C06GDCtl
     {
     }
 
-    [ComImport, TypeLibType((short) 34), ComSourceInterfaces("C06GDCtl.IfrmQSSetEvents\0\0"), ClassInterface((short) 0), Guid("0F0005D4-9071-4814-8307-BFFEC32A079D")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl), ComSourceInterfaces("C06GDCtl.IfrmQSSetEvents\0\0"), ClassInterface(ClassInterfaceType.None), Guid("0F0005D4-9071-4814-8307-BFFEC32A079D")]
     public class frmZBQSSetClass : IfrmQSSet, frmZBQSSet, IfrmQSSetEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName, DispId(-512)] [return: MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")]

@@ -10,7 +10,7 @@ namespace C06GDCtl
     {
     }
 
-    [ComImport, ClassInterface((short) 0), Guid("BD7DC508-3F35-4C1F-A0EB-5611CE891446"), TypeLibType((short) 34), ComSourceInterfaces("C06GDCtl.IfrmQSSetEvents\0\0")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("BD7DC508-3F35-4C1F-A0EB-5611CE891446"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl), ComSourceInterfaces("C06GDCtl.IfrmQSSetEvents\0\0")]
     public class frmZHQSSetClass : IfrmQSSet, frmZHQSSet, IfrmQSSetEvents_Event
     {
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-512)] [return: MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")]
