@@ -8,7 +8,7 @@ namespace C06GDCtl {
     ///</summary>
     [ComImportAttribute()]
     [GuidAttribute("17F7ABF6-866F-459C-AA4A-DCBF9CBAA859")]
-    [TypeLibTypeAttribute(((short)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IfrmSubTabQSSet {
         
         [DispId(-512)]
@@ -57,7 +57,7 @@ namespace C06GDCtl {
     /// IfrmSubTabQSSetEvents 接口的托管版本。
     ///</summary>
     [ComImportAttribute()]
-    [TypeLibTypeAttribute(((short)TypeLibTypeFlags.FDispatchable))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [GuidAttribute("6CDBCD9F-B0F2-4850-85B9-48AAF6F61F85")]
     public interface IfrmSubTabQSSetEvents {
@@ -108,7 +108,7 @@ namespace C06GDCtl {
     ///</summary>
     [ComEventInterfaceAttribute(typeof(IfrmSubTabQSSetEvents), typeof(IfrmSubTabQSSetEvents_EventProvider))]
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(((short)TypeLibTypeFlags.FHidden))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     public interface IfrmSubTabQSSetEvents_Event {
         event IfrmSubTabQSSetEvents_OnActivateEventHandler OnActivate;
         
@@ -142,7 +142,7 @@ namespace C06GDCtl {
     [ComImportAttribute()]
     [GuidAttribute("C5F27CDE-EAF0-4CCA-8D74-FFD4D77FD028")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
-    [TypeLibTypeAttribute(((short)(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     [ComSourceInterfacesAttribute("C06GDCtl.IfrmQSSetEvents\0\0")]
     public class frmAVGQSSetClass : IfrmQSSet, frmAVGQSSet, IfrmQSSetEvents_Event {
         
@@ -247,7 +247,7 @@ namespace C06GDCtl {
     [ComImportAttribute()]
     [GuidAttribute("4EACE310-5D05-4FC3-80C0-E894E84E9A4F")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
-    [TypeLibTypeAttribute(((short)(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     [ComSourceInterfacesAttribute("C06GDCtl.IfrmQSSetEvents\0\0")]
     public class frmBasicYWQSClass : IfrmQSSet, frmBasicYWQS, IfrmQSSetEvents_Event {
         
@@ -337,7 +337,7 @@ namespace C06GDCtl {
     [ComImportAttribute()]
     [GuidAttribute("6C3EC090-93AD-4017-92C9-B3E40360AF9E")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
-    [TypeLibTypeAttribute(((short)(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     [ComSourceInterfacesAttribute("C06GDCtl.IfrmC06CommEvents\0\0")]
     public class frmC06CommClass : IfrmC06Comm, frmC06Comm, IfrmC06CommEvents_Event {
         
@@ -433,7 +433,7 @@ namespace C06GDCtl {
     [ComImportAttribute()]
     [GuidAttribute("73F1DD58-BECF-40FB-8A8F-6E52EA3FD136")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
-    [TypeLibTypeAttribute(((short)(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     [ComSourceInterfacesAttribute("C06GDCtl.IfrmQSSetEvents\0\0")]
     public class frmDJHZQSSetClass : IfrmQSSet, frmDJHZQSSet, IfrmQSSetEvents_Event {
         
@@ -523,7 +523,7 @@ namespace C06GDCtl {
     [ComImportAttribute()]
     [GuidAttribute("ED1ABADA-C97C-4B08-A5BB-026949920D2E")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
-    [TypeLibTypeAttribute(((short)(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     [ComSourceInterfacesAttribute("C06GDCtl.IfrmQSSetEvents\0\0")]
     public class frmDXSXQSSetClass : IfrmQSSet, frmDXSXQSSet, IfrmQSSetEvents_Event {
         
