@@ -15,7 +15,7 @@ namespace C06GDCtl
         private void Init()
         {
             IConnectionPoint point = null;
-            Guid guid = new Guid(new byte[] { 7, 0x68, 0x93, 0x3a, 0xeb, 0x26, 0x8e, 0x42, 0xa2, 0xa8, 0xa2, 0xd2, 0xdd, 0xdb, 0x58, 0xc2 });
+            Guid guid = typeof(IfrmC06CommEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
             this.m_ConnectionPoint = point;
             this.m_aEventSinkHelpers = new ArrayList();

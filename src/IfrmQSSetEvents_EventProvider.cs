@@ -15,7 +15,7 @@ namespace C06GDCtl
         private void Init()
         {
             IConnectionPoint point = null;
-            Guid guid = new Guid(new byte[] { 0x50, 0x40, 0xa4, 3, 0xe2, 0x5d, 0xc3, 0x43, 0xb4, 0xf4, 0xb0, 0x5c, 0xa6, 0xb1, 0x69, 0xa7 });
+            Guid guid = typeof(IfrmQSSetEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
             this.m_ConnectionPoint = point;
             this.m_aEventSinkHelpers = new ArrayList();

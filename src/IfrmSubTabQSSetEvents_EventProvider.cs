@@ -15,7 +15,7 @@ namespace C06GDCtl
         private void Init()
         {
             IConnectionPoint point = null;
-            Guid guid = new Guid(new byte[] { 0x9f, 0xcd, 0xdb, 0x6c, 0xf2, 0xb0, 0x50, 0x48, 0x85, 0xb9, 0x48, 0xaa, 0xf6, 0xf6, 0x1f, 0x85 });
+            Guid guid = typeof(IfrmSubTabQSSetEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
             this.m_ConnectionPoint = point;
             this.m_aEventSinkHelpers = new ArrayList();
